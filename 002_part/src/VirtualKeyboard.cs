@@ -422,43 +422,43 @@ public partial class VirtualKeyboard
     {
         if (ia == 0)
         {
-            if (getItem(ix, iy, iz).size != 0)
+            if (getItem(ix, iy + 1, iz).size != 0)
             {
-                if (getItem(ix, iy, iz).font)
+                if (getItem(ix, iy + 1, iz).font)
                 {
-                    VirtualKeyboard.buttony[ix, iy, iz].Font = new Font("Wingdings", getItem(ix, iy, iz).size, FontStyle.Regular, GraphicsUnit.Point, ((byte)(2)));
+                    VirtualKeyboard.buttony[ix, iy, iz].Font = new Font("Wingdings", getItem(ix, iy + 1, iz).size, FontStyle.Regular, GraphicsUnit.Point, ((byte)(2)));
                 }
                 else
                 {
-                    VirtualKeyboard.buttony[ix, iy, iz].Font = new Font("Arial", getItem(ix, iy, iz).size);
+                    VirtualKeyboard.buttony[ix, iy, iz].Font = new Font("Arial", getItem(ix, iy + 1, iz).size);
                 }
             }
         }
         else if (ia == 1)
         {
-            if (getItem(ix, iy, iz).sizeSHIFT != 0)
+            if (getItem(ix, iy + 1, iz).sizeSHIFT != 0)
             {
-                if (getItem(ix, iy, iz).fontSHIFT)
+                if (getItem(ix, iy + 1, iz).fontSHIFT)
                 {
-                    VirtualKeyboard.buttony[ix, iy, iz].Font = new Font("Wingdings", getItem(ix, iy, iz).sizeSHIFT, FontStyle.Regular, GraphicsUnit.Point, ((byte)(2)));
+                    VirtualKeyboard.buttony[ix, iy, iz].Font = new Font("Wingdings", getItem(ix, iy + 1, iz).sizeSHIFT, FontStyle.Regular, GraphicsUnit.Point, ((byte)(2)));
                 }
                 else
                 {
-                    VirtualKeyboard.buttony[ix, iy, iz].Font = new Font("Arial", getItem(ix, iy, iz).sizeSHIFT);
+                    VirtualKeyboard.buttony[ix, iy, iz].Font = new Font("Arial", getItem(ix, iy + 1, iz).sizeSHIFT);
                 }
             }
         }
         else if (ia == 2)
         {
-            if (getItem(ix, iy, iz).sizeAlT != 0)
+            if (getItem(ix, iy + 1, iz).sizeAlT != 0)
             {
-                if (getItem(ix, iy, iz).fontALT)
+                if (getItem(ix, iy + 1, iz).fontALT)
                 {
-                    VirtualKeyboard.buttony[ix, iy, iz].Font = new Font("Wingdings", getItem(ix, iy, iz).sizeAlT, FontStyle.Regular, GraphicsUnit.Point, ((byte)(2)));
+                    VirtualKeyboard.buttony[ix, iy, iz].Font = new Font("Wingdings", getItem(ix, iy + 1, iz).sizeAlT, FontStyle.Regular, GraphicsUnit.Point, ((byte)(2)));
                 }
                 else
                 {
-                    VirtualKeyboard.buttony[ix, iy, iz].Font = new Font("Arial", getItem(ix, iy, iz).sizeAlT);
+                    VirtualKeyboard.buttony[ix, iy, iz].Font = new Font("Arial", getItem(ix, iy + 1, iz).sizeAlT);
                 }
             }
         }
@@ -807,9 +807,10 @@ public partial class VirtualKeyboard
                         MouseSender.wyslij(17, true, -1);
                         Thread.Sleep(10);
                         adresy.dodaj(this.FAVarg);
+                        FAVadding = false;
                     }
                     else
-                        MouseSender.SendMouse(arg);
+                        MouseSender.mysz(arg);
                     break;
                 case 5:
                     Thread.Sleep(200);
