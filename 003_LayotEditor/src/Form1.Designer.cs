@@ -439,6 +439,7 @@ namespace LayotEditor
 									"Remove favourite",
 									"Change mouse speed",
 									"Change jump speed",
+									"Launch Magnify",
 									"Turn Off computer"});
         	this.akcjaSHIFT.Location = new System.Drawing.Point(393, 429);
         	this.akcjaSHIFT.Name = "akcjaSHIFT";
@@ -461,6 +462,7 @@ namespace LayotEditor
 									"Remove favourite",
 									"Change mouse speed",
 									"Change jump speed",
+									"Launch Magnify",
 									"Turn Off computer"});
         	this.akcjaALT.Location = new System.Drawing.Point(393, 485);
         	this.akcjaALT.Name = "akcjaALT";
