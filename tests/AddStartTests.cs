@@ -15,7 +15,7 @@ public class AddStartTests
         Dialogs dialogs = new Dialogs(fileName);
         typeof(addstart::adder).Assembly.EntryPoint.Invoke(null, new object[] { new[] { slot } });
         dialogs.Stop();
-        return dialogs.Shown;
+        return dialogs.Seen.Count;
     }
 
     public static addstart::startitem[] Pending()

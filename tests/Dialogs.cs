@@ -1,15 +1,17 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 
 /// <summary>
-/// Plays the user's part in a file dialog of this process: when one opens, it types the file
-/// name and presses Open, or, with no name given, presses Cancel. Shown counts the dialogs seen.
+/// Plays the user's part in the modal dialogs of this process and records their titles in Seen:
+/// a file dialog gets the file name typed and Open pressed, or Cancel with no name given; a
+/// message box is closed.
 /// </summary>
 public class Dialogs
 {
-    public int Shown;
+    public List<string> Seen = new List<string>();
     private Timer timer = new Timer();
 
     public Dialogs(string fileName)
@@ -17,12 +19,18 @@ public class Dialogs
         timer.Interval = 100;
         timer.Tick += (s, e) =>
         {
-            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Text == "Open").ToArray())
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
             {
-                Shown++;
-                if (fileName != null)
-                    f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = fileName;
-                f.Controls.OfType<Button>().First(b => b.Text == (fileName != null ? "Open" : "Cancel")).PerformClick();
+                Seen.Add(f.Text);
+                ComboBox name = f.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                if (name == null)
+                    f.Close();
+                else
+                {
+                    if (fileName != null)
+                        name.Text = fileName;
+                    f.Controls.OfType<Button>().First(b => b.Text == (fileName != null ? "Open" : "Cancel")).PerformClick();
+                }
             }
         };
         timer.Start();
