@@ -72,12 +72,20 @@ public class KeyboardDriver
     }
 
     /// <summary>
-    /// Enters the menu column and chooses menu key y (1 keyboard ... 6 turn off).
+    /// Enters column z of side 0 and chooses its key y.
+    /// </summary>
+    public void Key(int y, int z)
+    {
+        Choose(0, 0, z);
+        Choose(0, y, z);
+    }
+
+    /// <summary>
+    /// Chooses menu key y (1 keyboard ... 6 turn off).
     /// </summary>
     public void Menu(int y)
     {
-        Choose(0, 0, 0);
-        Choose(0, y, 0);
+        Key(y, 0);
     }
 
     public static string[] Log()

@@ -69,17 +69,14 @@ public class KeyboardTests
         KeyboardDriver k = KeyboardDriver.Start();
         Button[, ,] b = k.form.buttony;
 
-        k.Choose(0, 0, 1);
-        k.Choose(0, 1, 1);
+        k.Key(1, 1);
         Assert.Equal(new[] { "key down 65", "key up 65" }, KeyboardDriver.Log());
 
-        k.Choose(0, 0, 6);
-        k.Choose(0, 7, 6);
+        k.Key(7, 6);
         Assert.Equal("key down 20", KeyboardDriver.Log().Last());
         Assert.Equal("A", b[0, 0, 1].Text);
         Assert.Equal("!", b[0, 3, 1].Text);
-        k.Choose(0, 0, 6);
-        k.Choose(0, 7, 6);
+        k.Key(7, 6);
         Assert.Equal("a", b[0, 0, 1].Text);
         // Caps Lock let go stays toggled on in the system; the next tick clears it.
         k.vk.Jump();
@@ -94,20 +91,15 @@ public class KeyboardTests
         KeyboardDriver k = KeyboardDriver.Start();
         Button[, ,] b = k.form.buttony;
 
-        k.Choose(0, 0, 1);
-        k.Choose(0, 7, 1);
+        k.Key(7, 1);
         Assert.True(k.vk.shiftPressed);
         Assert.Equal("A", b[0, 0, 1].Text);
-        k.Choose(0, 0, 2);
-        k.Choose(0, 7, 2);
-        k.Choose(0, 0, 3);
-        k.Choose(0, 7, 3);
-        k.Choose(0, 0, 5);
-        k.Choose(0, 7, 5);
+        k.Key(7, 2);
+        k.Key(7, 3);
+        k.Key(7, 5);
         Assert.Equal(new[] { "key down 16", "key down 17", "key down 18", "key down 91" }, KeyboardDriver.Log());
 
-        k.Choose(0, 0, 4);
-        k.Choose(0, 7, 4);
+        k.Key(7, 4);
         Assert.True(k.vk.altGrPressed);
         Assert.Equal(new[] { "key down 17", "key down 18" }, KeyboardDriver.Log().Skip(4));
         // SHIFT and AltGr: the Polish letters in upper case, but page 1 keeps its captions.
@@ -115,8 +107,7 @@ public class KeyboardTests
         Assert.Equal("", b[0, 0, 2].Text);
         Assert.Equal("A", b[0, 0, 1].Text);
 
-        k.Choose(0, 0, 3);
-        k.Choose(0, 1, 3);
+        k.Key(1, 3);
         Assert.Equal(new[] { "key down 67", "key up 67", "key up 17", "key up 18", "key up 16", "key up 17", "key up 18", "key up 91" },
             KeyboardDriver.Log().Skip(6));
         Assert.False(k.vk.shiftPressed || k.vk.ctrlPressed || k.vk.altPressed || k.vk.altGrPressed || k.vk.winPressed);
@@ -308,10 +299,8 @@ public class KeyboardTests
             KeyboardDriver k = new KeyboardDriver();
             k.form = (Form1)Application.OpenForms[0];
             k.form.timer.Stop();
-            k.Choose(0, 0, 1);
-            k.Choose(0, 7, 1);
-            k.Choose(0, 0, 6);
-            k.Choose(0, 7, 6);
+            k.Key(7, 1);
+            k.Key(7, 6);
             AddStartTests.Run("4", Dialogs.Program("added.sh"));
             k.Menu(2);
             k.Choose(1, 2, 4);
