@@ -209,8 +209,6 @@ namespace LayotEditor
         /// </summary>
         private void textBox6_TextChanged(object sender, EventArgs e)
         {
-            if (skoki == null)
-                return;
             foreach (KeyValuePair<Button, Color> k in kolory)
                 k.Key.BackColor = k.Value;
             for (int r = 0; r < 6; r++)
