@@ -10,7 +10,8 @@ using Xunit;
 /// The programs read and write their files in Application.StartupPath, which Mono takes from the
 /// process's main assembly. So each test body runs again in a child process, `mono Tests.exe
 /// Class Method`, started in a fresh copy of this output folder: a new program folder and a new
-/// start for every test. The stand-ins log to winstub.log there and read clipboard.txt.
+/// start for every test, with its own home (an empty Desktop in it). The stand-ins log to
+/// winstub.log there and read clipboard.txt.
 /// </summary>
 public static class Child
 {
@@ -40,6 +41,10 @@ public static class Child
         psi.RedirectStandardOutput = true;
         psi.RedirectStandardError = true;
         psi.EnvironmentVariables["TESTS_CHILD"] = "1";
+        // A home of its own, so no file dialog's last folder (~/.mono) passes to the next test.
+        string home = Path.Combine(dir, "home");
+        Directory.CreateDirectory(Path.Combine(home, "Desktop"));
+        psi.EnvironmentVariables["HOME"] = home;
         psi.EnvironmentVariables["MONO_IOMAP"] = "all";
         psi.EnvironmentVariables["WINSTUB_LOG"] = Path.Combine(dir, "winstub.log");
         psi.EnvironmentVariables["WINSTUB_CLIPBOARD"] = Path.Combine(dir, "clipboard.txt");
