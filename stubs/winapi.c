@@ -97,3 +97,9 @@ void *GlobalLock(void *handle)
 {
     return handle;
 }
+
+/* Returns 0: the object is no longer locked (the text here has no lock count). */
+int GlobalUnlock(void *handle)
+{
+    return 0;
+}

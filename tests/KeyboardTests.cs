@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using System.Xml.Serialization;
 using Xunit;
 
 public class KeyboardTests
@@ -60,6 +61,14 @@ public class KeyboardTests
         k.form.jumpSpeed.Value = 38;
         k.Step();
         Assert.Equal(3, k.Step());
+
+        // Under AltGr a column is scanned six keys deep, and the count starts again at six.
+        k.Key(7, 4);
+        k.Choose(0, 0, 5);
+        k.GoTo(0, 6, 5);
+        Assert.Equal(6, k.vk.ColumnCounter);
+        k.Step();
+        Assert.Equal(Tuple.Create(0, 0, 5), Tuple.Create(k.vk.SelectedX, k.vk.SelectedY, k.vk.SelectedZ));
     }
 
     [Fact]
@@ -82,6 +91,22 @@ public class KeyboardTests
         k.vk.Jump();
         k.vk.Jump();
         Assert.Equal(new[] { "key up 20", "key down 20", "key up 20" }, KeyboardDriver.Log().Skip(3));
+
+        // A Caps Lock that releases nothing (as the editor can set it) also brings the plain captions back.
+        string layout = Path.Combine(KeyboardDriver.Folder, "layout.xml");
+        XmlSerializer ser = new XmlSerializer(typeof(Bevent[]));
+        Bevent[] items;
+        using (FileStream f = File.OpenRead(layout))
+            items = (Bevent[])ser.Deserialize(f);
+        items[76].release = false;
+        using (FileStream f = File.Create(layout))
+            ser.Serialize(f, items);
+        k = KeyboardDriver.Start();
+        b = k.form.buttony;
+        k.Key(7, 6);
+        Assert.Equal("A", b[0, 0, 1].Text);
+        k.Key(7, 6);
+        Assert.Equal("a", b[0, 0, 1].Text);
     }
 
     [Fact]
@@ -195,6 +220,14 @@ public class KeyboardTests
         Assert.Equal("", b[1, 2, 1].Text);
         k.Choose(1, 3, 1);
         KeyboardDriver.WaitFor(() => File.Exists(program + ".ran"), "the program runs");
+
+        // A list from addStart cut off half-way is not taken, and the slot keeps its program.
+        string ob2 = File.ReadAllText(Path.Combine(KeyboardDriver.Folder, "stlst.ob2"));
+        File.WriteAllText(Path.Combine(KeyboardDriver.Folder, "stlst.tmp"), ob2.Substring(0, ob2.Length / 2));
+        File.Delete(program + ".ran");
+        k.Menu(3);
+        k.Choose(1, 3, 1);
+        KeyboardDriver.WaitFor(() => File.Exists(program + ".ran"), "the program runs again");
 
         k.Menu(3);
         k.Choose(1, 4, 9);

@@ -44,6 +44,9 @@ public class BlackBox
         on = _on;
         if (on == true)
         {
+            // A log closed by an earlier switch off is opened again, and goes on at its end.
+            if (BlackFile.BaseStream == null)
+                BlackFile = new StreamWriter(Application.StartupPath + @"\blackbox.log", true);
             BlackFile.WriteLine(log);
             flaga.Release();
         }

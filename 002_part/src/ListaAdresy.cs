@@ -22,6 +22,10 @@ internal static unsafe class Win32Natives
 
     [DllImport("kernel32.dll")]
     public static extern void* GlobalLock(void* hMem);
+
+    [DllImport("kernel32.dll")]
+    [return: MarshalAs(UnmanagedType.Bool)]
+    public static extern bool GlobalUnlock(void* hMem);
 }
 
 public class adres
@@ -56,12 +60,13 @@ public class adres
         sbyte* sp;
         sbyte* cl;
         // Format 1 is CF_TEXT, single-byte text, so the string below is read up to its terminating
-        // zero byte.
+        // zero byte. The handle is read while the clipboard is still open, then unlocked.
         void* tmp = Win32Natives.GetClipboardData(1);
-        Win32Natives.CloseClipboard();
         cl = (sbyte*)Win32Natives.GlobalLock(tmp);
         sp = (sbyte*)cl;
         klip = new string(sp);
+        Win32Natives.GlobalUnlock(tmp);
+        Win32Natives.CloseClipboard();
         return klip;
     }
 }
@@ -106,6 +111,8 @@ public class listaadresy
                 BlackBox.writeLog("ListaAdresy register values: " + type + " " + key.ToString() + ";");
             }
             BlackBox.writeLog("ListaAdresy register values: " + type + " " + skey.ToString() + " " + adress + ";");
+            key.Close();
+            skey.Close();
         }
         catch (System.Exception e)
         {

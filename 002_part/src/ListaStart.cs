@@ -91,8 +91,9 @@ public class listastart
             ser = new XmlSerializer(typeof(startitem[]));
             file = new FileStream(Application.StartupPath + @"\stlst.tmp", FileMode.Open);
             xr = XmlReader.Create(file, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null });
+            startitem[] nowa = ser.Deserialize(xr) as startitem[];
             System.Array.Clear(lista, 0, lista.Length);
-            lista = ser.Deserialize(xr) as startitem[];
+            lista = nowa;
             System.Array.Resize(ref lista, 18);
             file.Close();
             // Deleting the temporary file means the same result is applied only once.
@@ -103,6 +104,7 @@ public class listastart
         }
         catch (System.Exception e)
         {
+            if (file != null) file.Close();
         }
     }
 
@@ -148,6 +150,7 @@ public class listastart
         catch (System.Exception exc)
         {
             e = exc;
+            if (file != null) file.Close();
             BlackBox.writeLog("ListaStart XMLfile ERROR; " + e.StackTrace);
         }
     }
@@ -155,8 +158,8 @@ public class listastart
     public void Remove(int numer)
     {
         System.Array.Clear(lista, numer - 1, 1);
-        // The empty look is copied from button [1, 3, 9], the button of slot 18.
-        buttony[1, (numer - 1) / 9 + 2, (numer - 1) % 9 + 1].BackgroundImage = buttony[1, 3, 9].BackgroundImage;
+        // The empty look is no image, as a free slot has at the start.
+        buttony[1, (numer - 1) / 9 + 2, (numer - 1) % 9 + 1].BackgroundImage = null;
         buttony[1, (numer - 1) / 9 + 2, (numer - 1) % 9 + 1].Text = "+";
         zajete[numer - 1] = false;
         Save();

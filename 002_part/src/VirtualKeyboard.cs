@@ -289,13 +289,12 @@ public partial class VirtualKeyboard
                         CurrentX = getItem(SelectedX, SelectedY, SelectedZ).BaseX;
 
                         // After the last column on a page of x 0 the scan wraps to column level,
-                        // and ColumnCounter resets to the column count for the current modifiers.
-                        // Note that this reset checks altPressed, while the reset on click checks
-                        // altGrPressed.
+                        // and ColumnCounter resets to the column count for the current modifiers,
+                        // as the reset on click does.
                         if ((ColumnCounter == 1) && (SelectedX == 0 && SelectedZ != 0))
                         {
                             akty = 0;
-                            if (altPressed && (SelectedZ != 1))
+                            if (altGrPressed && (SelectedZ != 1))
                             {
                                 ColumnCounter = 6;
                             }
@@ -324,7 +323,7 @@ public partial class VirtualKeyboard
                         if ((ColumnCounter == 1) && (SelectedX == 0 && SelectedZ != 0))
                         {
                             akty = 0;
-                            if (altPressed && (SelectedZ != 1))
+                            if (altGrPressed && (SelectedZ != 1))
                             {
                                 ColumnCounter = 6;
                             }
@@ -353,7 +352,7 @@ public partial class VirtualKeyboard
                         if ((ColumnCounter == 1) && (SelectedX == 0 && SelectedZ != 0))
                         {
                             akty = 0;
-                            if (altPressed && (SelectedZ != 1))
+                            if (altGrPressed && (SelectedZ != 1))
                             {
                                 ColumnCounter = 6;
                             }
@@ -661,9 +660,8 @@ public partial class VirtualKeyboard
                             MouseSender.wyslij(arg, false, -1);
                         }
                         // Caps lock is tracked here and not read from the system. The captions are
-                        // redrawn only when some modifier is active after the toggle.
-                        if (shiftPressed || altGrPressed || capsPressed)
-                            this.zmienklawiature();
+                        // redrawn after each toggle, so turning it off brings the plain ones back.
+                        this.zmienklawiature();
                     }
                     else//NORMALNE WYWOLANIE KOMENDY
                     {
@@ -1024,10 +1022,11 @@ public partial class VirtualKeyboard
     { 
         BlackBox.getInstance();
         BlackBox.writeLog("read layout.xml;");
+        FileStream s = null;
         try
         {
             XmlSerializer x = new XmlSerializer(typeof(Bevent[]));
-            FileStream s = new FileStream(Application.StartupPath + "\\layout.xml", FileMode.Open);
+            s = new FileStream(Application.StartupPath + "\\layout.xml", FileMode.Open);
             XmlReader xr = new XmlTextReader(s) { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null };
             // If deserialising fails, the error is only logged. The array has already been
             // cleared, so every getItem then returns null.
@@ -1039,6 +1038,7 @@ public partial class VirtualKeyboard
         }
         catch (Exception x)
         {
+            if (s != null) s.Close();
             BlackBox.getInstance();
             BlackBox.writeLog("read layout.xml ERROR; " + x.StackTrace);
         }
