@@ -41,5 +41,11 @@ public class AddStartTests
         Assert.Equal(2, lista[1].numer);
         Assert.Equal(second, lista[4].nazwa);
         Assert.Null(lista[0]);
+
+        // A pending list cut off before its end can't be read; the list saved over it reads back.
+        string tmp = Path.Combine(Application.StartupPath, "stlst.tmp");
+        File.WriteAllText(tmp, File.ReadAllText(tmp).Replace("</ArrayOfStartitem>", ""));
+        Assert.Equal(1, Run("7", first));
+        Assert.Equal(first, Pending()[6].nazwa);
     }
 }

@@ -109,6 +109,7 @@ public class adder
 
         catch (Exception e2)
         {
+            if (fs != null) fs.Close();
         }
 
     }
@@ -124,7 +125,7 @@ public class adder
         XmlSerializer ss = null;
         fs = null;
 
-        // Errors are swallowed, so a failed save leaves the in-memory list unchanged and silent.
+        // A failed save is told to the user, since the chosen program is then not stored.
         try
         {
           
@@ -134,10 +135,10 @@ public class adder
             ss = new XmlSerializer(typeof(startitem[]));
 
 
-            // Open a new file (create it if it doesn't exist)
+            // Open a new file (create it, or empty it if it exists)
             // and open it with WRITE access!
 
-            fs = new FileStream(Application.StartupPath+"\\stlst.tmp", FileMode.OpenOrCreate);
+            fs = new FileStream(Application.StartupPath+"\\stlst.tmp", FileMode.Create);
 
 
 
@@ -150,6 +151,7 @@ public class adder
 
         catch (Exception e2)
         {
+            MessageBox.Show(e2.Message);
         }
 
     }
