@@ -115,13 +115,18 @@ public class listastart
             try
             {
                 // If the entry is null or its path has no file, icon extraction throws and the
-                // slot is marked free.
+                // slot is marked free; a slot that was filled gets the empty look, as in Remove.
                 buttony[1, i / 9 + 2, i % 9 + 1].BackgroundImage = System.Drawing.Icon.ExtractAssociatedIcon(lista[i].nazwa).ToBitmap();
                 buttony[1, i / 9 + 2, i % 9 + 1].Text = "";
                 zajete[i] = true;
             }
             catch (System.Exception e)
             {
+                if (zajete[i])
+                {
+                    buttony[1, i / 9 + 2, i % 9 + 1].BackgroundImage = null;
+                    buttony[1, i / 9 + 2, i % 9 + 1].Text = "+";
+                }
                 zajete[i] = false;
             }
         }

@@ -1028,8 +1028,8 @@ public partial class VirtualKeyboard
             XmlSerializer x = new XmlSerializer(typeof(Bevent[]));
             s = new FileStream(Application.StartupPath + "\\layout.xml", FileMode.Open);
             XmlReader xr = new XmlTextReader(s) { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null };
-            // If deserialising fails, the error is only logged. The array has already been
-            // cleared, so every getItem then returns null.
+            // If reading fails, the user is told and the start stops: without a layout every
+            // getItem would return null.
             Array.Clear(VirtualKeyboard.bevent, 0, VirtualKeyboard.bevent.Length);
             VirtualKeyboard.bevent = x.Deserialize(xr) as Bevent[];
             s.Close();
@@ -1041,6 +1041,8 @@ public partial class VirtualKeyboard
             if (s != null) s.Close();
             BlackBox.getInstance();
             BlackBox.writeLog("read layout.xml ERROR; " + x.StackTrace);
+            MessageBox.Show("Cannot read layout.xml: " + x.Message);
+            throw;
         }
     }
 
