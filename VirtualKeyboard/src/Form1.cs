@@ -68,7 +68,7 @@ public class Form1 : Form
         {
             Przycisk(0, r, 0, this, 0, r * 49, 62, 46).Text = menu[r];
             if (r > 0)
-                buttony[0, r, 0].Font = new Font((r == 4) ? "Webdings" : "Wingdings", 24F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(2)));
+                buttony[0, r, 0].Font = new Font((r == 4) ? "Webdings" : "Wingdings", 24F, FontStyle.Regular, GraphicsUnit.Point, 2);
         }
         for (int r = 0; r < 7; r++)
             for (int z = 1; z < 10; z++)

@@ -45,7 +45,7 @@ public class adres
         try
         {
             adres = new Uri(adress);
-            Host = adres.Host.ToString();
+            Host = adres.Host;
             adresik = adress;
         }
         catch (System.Exception e)
@@ -57,14 +57,12 @@ public class adres
     {
         Win32Natives.OpenClipboard(IntPtr.Zero);
         string klip;
-        sbyte* sp;
         sbyte* cl;
         // Format 1 is CF_TEXT, single-byte text, so the string below is read up to its terminating
         // zero byte. The handle is read while the clipboard is still open, then unlocked.
         void* tmp = Win32Natives.GetClipboardData(1);
         cl = (sbyte*)Win32Natives.GlobalLock(tmp);
-        sp = (sbyte*)cl;
-        klip = new string(sp);
+        klip = new string(cl);
         Win32Natives.GlobalUnlock(tmp);
         Win32Natives.CloseClipboard();
         return klip;
@@ -154,14 +152,13 @@ public class listaadresy
         }
         else
         {
-            Process f = Process.Start(adress, lista[numer - 1].adresik);
+            Process.Start(adress, lista[numer - 1].adresik);
         }
     }
 
     public void Save()
     {
         FileStream file = null;
-        System.Exception e = null;
         XmlSerializer ser = null;
         BlackBox.getInstance();
         BlackBox.writeLog("write ListaAdresy XMLfile;");
@@ -176,15 +173,13 @@ public class listaadresy
         }
         catch (System.Exception exc)
         {
-            e = exc;
-            BlackBox.writeLog("write ListaAdresy XMLfile ERROR; " + e.StackTrace);
+            BlackBox.writeLog("write ListaAdresy XMLfile ERROR; " + exc.StackTrace);
         }
     }
 
     public void Load()
     {
         FileStream file = null;
-        System.Exception e = null;
         XmlSerializer ser = null;
         XmlReader xr = null;
         BlackBox.getInstance();
@@ -204,8 +199,7 @@ public class listaadresy
         }
         catch (System.Exception expr)
         {
-            e = expr;
-            BlackBox.writeLog("read ListaAdresy XMLfile ERROR;" + e.StackTrace);
+            BlackBox.writeLog("read ListaAdresy XMLfile ERROR;" + expr.StackTrace);
         }
     }
 
@@ -233,7 +227,7 @@ public class listaadresy
         }
         else
         {
-            Process f = Process.Start(adress, lista[numer - 1].adresik);
+            Process.Start(adress, lista[numer - 1].adresik);
             a = false;
         }
         return a;

@@ -47,8 +47,7 @@ public class listastart
     {
         if (zajete[numer - 1] == false)
         {
-            int a = numer;
-            System.Diagnostics.Process.Start(Application.StartupPath + @"\addStart.exe", a.ToString());
+            System.Diagnostics.Process.Start(Application.StartupPath + @"\addStart.exe", numer.ToString());
         }
         else
         {
@@ -58,7 +57,6 @@ public class listastart
     public void Save()
     {
         FileStream file = null;
-        System.Exception e = null;
         XmlSerializer ser = null;
         BlackBox.getInstance();
         BlackBox.writeLog("Write ListaStart XMLfile;");
@@ -72,8 +70,7 @@ public class listastart
         }
         catch (System.Exception exc)
         {
-            e = exc;
-            BlackBox.writeLog("ListaStart XMLfile ERROR; " + e.StackTrace);
+            BlackBox.writeLog("ListaStart XMLfile ERROR; " + exc.StackTrace);
         }
     }
 
@@ -135,7 +132,6 @@ public class listastart
     public void Load()
     {
         FileStream file = null;
-        System.Exception e = null;
         XmlSerializer ser = null;
         XmlReader xr = null;
         BlackBox.getInstance();
@@ -154,9 +150,8 @@ public class listastart
         }
         catch (System.Exception exc)
         {
-            e = exc;
             if (file != null) file.Close();
-            BlackBox.writeLog("ListaStart XMLfile ERROR; " + e.StackTrace);
+            BlackBox.writeLog("ListaStart XMLfile ERROR; " + exc.StackTrace);
         }
     }
 

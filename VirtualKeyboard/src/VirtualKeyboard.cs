@@ -84,10 +84,10 @@ public partial class VirtualKeyboard
         // speeds.set holds the mouse speed on its first line and the jump speed on its second. An
         // unreadable line gives 0 from TryParse. A missing file throws here.
         StreamReader sr = new StreamReader(Application.StartupPath + "\\speeds.set");
-        int x; bool temp;
-        temp = Int32.TryParse(sr.ReadLine(), out x);
+        int x;
+        Int32.TryParse(sr.ReadLine(), out x);
         mouseSpeed.Value = x;
-        temp = Int32.TryParse(sr.ReadLine(), out x);
+        Int32.TryParse(sr.ReadLine(), out x);
         jumpSpeed.Value = x;
         sr.Close();
 
@@ -224,8 +224,7 @@ public partial class VirtualKeyboard
             // clicked key in panel 1 lose its highlight here.
             if ((!dalej) && (SelectedX == 1) && (SelectedZ != 0))
             {
-                Color temp = Color.White;
-                buttony[SelectedX, SelectedY - 1, SelectedZ].BackColor = temp;
+                buttony[SelectedX, SelectedY - 1, SelectedZ].BackColor = Color.White;
             }
 
             // Dalej tells the next scan tick to skip clearing the old highlight, since the click
@@ -262,8 +261,7 @@ public partial class VirtualKeyboard
                         {
                             if ((SelectedX == 1) && (SelectedZ != 0))
                             {
-                                Color temp = Color.White;
-                                buttony[SelectedX, SelectedY - 1, SelectedZ].BackColor = temp;
+                                buttony[SelectedX, SelectedY - 1, SelectedZ].BackColor = Color.White;
                             }
                             else
                             {
@@ -425,7 +423,7 @@ public partial class VirtualKeyboard
             {
                 if (getItem(ix, iy + 1, iz).font)
                 {
-                    VirtualKeyboard.buttony[ix, iy, iz].Font = new Font("Wingdings", getItem(ix, iy + 1, iz).size, FontStyle.Regular, GraphicsUnit.Point, ((byte)(2)));
+                    VirtualKeyboard.buttony[ix, iy, iz].Font = new Font("Wingdings", getItem(ix, iy + 1, iz).size, FontStyle.Regular, GraphicsUnit.Point, 2);
                 }
                 else
                 {
@@ -439,7 +437,7 @@ public partial class VirtualKeyboard
             {
                 if (getItem(ix, iy + 1, iz).fontSHIFT)
                 {
-                    VirtualKeyboard.buttony[ix, iy, iz].Font = new Font("Wingdings", getItem(ix, iy + 1, iz).sizeSHIFT, FontStyle.Regular, GraphicsUnit.Point, ((byte)(2)));
+                    VirtualKeyboard.buttony[ix, iy, iz].Font = new Font("Wingdings", getItem(ix, iy + 1, iz).sizeSHIFT, FontStyle.Regular, GraphicsUnit.Point, 2);
                 }
                 else
                 {
@@ -453,7 +451,7 @@ public partial class VirtualKeyboard
             {
                 if (getItem(ix, iy + 1, iz).fontALT)
                 {
-                    VirtualKeyboard.buttony[ix, iy, iz].Font = new Font("Wingdings", getItem(ix, iy + 1, iz).sizeAlT, FontStyle.Regular, GraphicsUnit.Point, ((byte)(2)));
+                    VirtualKeyboard.buttony[ix, iy, iz].Font = new Font("Wingdings", getItem(ix, iy + 1, iz).sizeAlT, FontStyle.Regular, GraphicsUnit.Point, 2);
                 }
                 else
                 {
@@ -474,22 +472,20 @@ public partial class VirtualKeyboard
             if (numer > 9)
                 numer = 0;
 
-            int _lenity = 7;
+            int _wiersze = 7;
 
             if (numer != 0)
-                for (int i = 0; i < _lenity; i++)
+                for (int i = 0; i < _wiersze; i++)
                 {
                     VirtualKeyboard.buttony[_strona, i, numer].BackColor = color1;
                     if ((numer == 1) && (i == 6))
                         continue;
-                    Color temp = Color.White;
-                    VirtualKeyboard.buttony[_strona, i, numer - 1].BackColor = temp;
+                    VirtualKeyboard.buttony[_strona, i, numer - 1].BackColor = Color.White;
                 }
             else
-                for (int i = 0; i < _lenity; i++)
+                for (int i = 0; i < _wiersze; i++)
                 {
-                    Color temp = Color.White;
-                    VirtualKeyboard.buttony[_strona, i, 9].BackColor = temp;
+                    VirtualKeyboard.buttony[_strona, i, 9].BackColor = Color.White;
                     if ((numer == 0) && (i == 6))
                         continue;
                     VirtualKeyboard.buttony[_strona, i, numer].BackColor = color1;
@@ -502,11 +498,11 @@ public partial class VirtualKeyboard
             // buttons are lit.
             if (numer > 5)
                 numer = 0;
-            int _lenity = 7;//liczba znakow w poziomie;
+            int _wiersze = 7;
 
             if (numer != 0)
             {
-                for (int i = 0; i < _lenity; i++)
+                for (int i = 0; i < _wiersze; i++)
                 {
                     if ((numer > 1) && (i > 2))
                         continue;
@@ -516,7 +512,7 @@ public partial class VirtualKeyboard
             }
             else
             {
-                for (int i = 0; i < _lenity; i++)
+                for (int i = 0; i < _wiersze; i++)
                 {
                     if ((numer == 0) && (i == 6))
                         continue;
@@ -538,38 +534,34 @@ public partial class VirtualKeyboard
             if (numer > 9)
                 numer = 0;
 
-            int _lenity = 7;
+            int _wiersze = 7;
 
             if (numer != 0)
             {
-                for (int i = 0; i < _lenity; i++)
+                for (int i = 0; i < _wiersze; i++)
                 {
                     if ((numer == 1) && (i == 6))
                         continue;
-                    Color temp = Color.White;
-                    VirtualKeyboard.buttony[_strona, i, numer - 1].BackColor = temp;
+                    VirtualKeyboard.buttony[_strona, i, numer - 1].BackColor = Color.White;
                 }
             }
             else
             {
-                for (int i = 0; i < _lenity; i++)
+                for (int i = 0; i < _wiersze; i++)
                 {
-                    Color temp = Color.White;
-                    VirtualKeyboard.buttony[_strona, i, 9].BackColor = temp;
+                    VirtualKeyboard.buttony[_strona, i, 9].BackColor = Color.White;
                 }
             }
 
         }
         else if (_strona == 1)
         {
-            int _lenity = 6;//liczba znakow w poziomie;
+            int _wiersze = 6;
 
-            for (int i = 0; i < _lenity; i++)
+            for (int i = 0; i < _wiersze; i++)
             {
-                Color temp = Color.White;
-                VirtualKeyboard.buttony[0, i, 0].BackColor = temp;
-                temp = Color.White;
-                VirtualKeyboard.buttony[1, i, 0].BackColor = temp;
+                VirtualKeyboard.buttony[0, i, 0].BackColor = Color.White;
+                VirtualKeyboard.buttony[1, i, 0].BackColor = Color.White;
 
             }
         }
@@ -841,40 +833,23 @@ public partial class VirtualKeyboard
                     adresyusun = true;
                     break;
                 case 9:
-                    byte temp;
-                    if (arg == 1)
-                    {
-                        temp = 1;
-                    }
-                    else
-                    {
-                        temp = 0;
-                    }
-                    ChangeMouseSpeed(temp == 1);
+                    ChangeMouseSpeed(arg == 1);
                     break;
                 case 10:
-                    int temp1;
                     if (arg == 1)
                     {
                         // The jump speed is kept between 0 and 38, so the scan delay never drops
                         // below 2 ticks.
                         if (VirtualKeyboard.jumpSpeed.Value != 38)
                         {
-                            int temp3 = VirtualKeyboard.jumpSpeed.Value;
-                            int temp4 = temp3;
-                            temp3++;
-                            VirtualKeyboard.jumpSpeed.Value = temp3;
-
+                            VirtualKeyboard.jumpSpeed.Value++;
                         }
                     }
                     else
                     {
                         if (VirtualKeyboard.jumpSpeed.Value != 0)
                         {
-                            int temp2 = VirtualKeyboard.jumpSpeed.Value;
-                            temp1 = temp2;
-                            temp2--;
-                            VirtualKeyboard.jumpSpeed.Value = temp2;                            
+                            VirtualKeyboard.jumpSpeed.Value--;
                         }
                     }
                     break;
@@ -882,7 +857,7 @@ public partial class VirtualKeyboard
                     Process.Start("cmd", "/C start /min /b magnify");
                     break;
                 case 12:
-                    bool toSkipIt = this.ZamkniecieSystemu();
+                    this.ZamkniecieSystemu();
                     break;
             }
 
@@ -924,12 +899,10 @@ public partial class VirtualKeyboard
 
     public void ZmienPanel(int numer)
     {
-        int dlugosc = panele.Length;
-
-        for (int i = 0; i < dlugosc; i++)
+        for (int i = 0; i < panele.Length; i++)
         {
             // Panels are numbered from 1, so ZmienPanel(0) hides them all.
-            panele[i].Visible = (i == numer - 1) ? true : false;
+            panele[i].Visible = (i == numer - 1);
         }
     }
 
@@ -940,20 +913,14 @@ public partial class VirtualKeyboard
             // The mouse speed is kept between 0 and 10.
             if (VirtualKeyboard.mouseSpeed.Value != 10)
             {
-                int temp1 = VirtualKeyboard.mouseSpeed.Value;
-                int temp2 = temp1;
-                temp1++;
-                VirtualKeyboard.mouseSpeed.Value = temp1;
+                VirtualKeyboard.mouseSpeed.Value++;
             }
         }
         else
         {
             if (VirtualKeyboard.mouseSpeed.Value != 0)
             {
-                int temp1 = VirtualKeyboard.mouseSpeed.Value;
-                int temp2 = temp1;
-                temp1--;
-                VirtualKeyboard.mouseSpeed.Value = temp1;
+                VirtualKeyboard.mouseSpeed.Value--;
             }
         }
     }
