@@ -270,10 +270,9 @@ public partial class VirtualKeyboard
                         }
                         dalej = false;
                     }
-                    // Both halves of the test only check akty == 0, so whenever akty is 0 the
-                    // whole column is lit. Otherwise the one key at row akty - 1 takes the
-                    // highlight colour.
-                    if (((CurrentX != 1) && (akty == 0)) || ((CurrentX == 1) && (akty == 0)))
+                    // Akty 0 lights the whole column, on either side. Otherwise the one key at row
+                    // akty - 1 takes the highlight colour.
+                    if (akty == 0)
                         SelectColumn(CurrentX, CurrentZ);
                     else
                         buttony[CurrentX, akty - 1, CurrentZ].BackColor = color2;

@@ -29,7 +29,7 @@ public class adder
         {
             try
             {
-              zajete[i] = (lista[i].nazwa.Equals("" )? false:true);
+              zajete[i] = !lista[i].nazwa.Equals("");
               zajete[i] = true;
             }
             catch (Exception ex)
